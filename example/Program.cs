@@ -1,10 +1,15 @@
 // The library's example: a mod's view of the proxy assembly. The host's part (the game, here its
 // in-process stand-in in stubs/) is done where a job needs it; then each job is called in turn.
 using System.Reflection;
+using Il2Cpp;
 using Il2CppEPOOutline;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppRootMotion;
 using Il2CppRootMotion.FinalIK;
+using UnityEngine;
 
 // Job 1: enum types name the native types and keep their numbers.
 Console.WriteLine("== enums");
@@ -13,3 +18,50 @@ foreach (Enum value in new Enum[] { BlurType.Gaussian9x9, RenderersAddingMode.Al
     var name = value.GetType().GetCustomAttribute<OriginalNameAttribute>();
     Console.WriteLine($"{name.Namespace}.{name.Type}.{value} = {Convert.ToInt32(value)}");
 }
+
+// Job 2: stored data, two keys.
+Console.WriteLine("== stored data");
+GlobalAM.SaveData("options", "music=on\nvolume=7");
+GlobalAM.SaveData("progress", "level=3");
+foreach (var key in new[] { "options", "progress" })
+    Console.WriteLine($"{key}: exists {GlobalAM.ExistsData(key)}, lines [{string.Join(" | ", Lines(GlobalAM.LoadData(key)))}], "
+        + $"has volume=7 {GlobalAM.LoadDataStringExists(key, "volume=7")}");
+GlobalAM.DeleteData("options");
+GlobalAM.DeleteData("progress");
+Console.WriteLine($"after delete: exists {GlobalAM.ExistsData("options")}/{GlobalAM.ExistsData("progress")}, loads null {GlobalAM.LoadData("options") == null}");
+
+// Job 3: a file written by the game and read back.
+var file = Path.Combine(Path.GetTempPath(), "globalam-example.txt");
+GlobalAM.SaveFile(file, "saved by the game");
+Console.WriteLine($"== file {file}: \"{File.ReadAllText(file)}\"");
+
+// Job 4: text to numbers.
+Console.WriteLine($"== numbers: {GlobalAM.StringToInt("42")}, {GlobalAM.StringToInt("-7")}, {GlobalAM.StringToFloat("2.5")}, {GlobalAM.StringToFloat("1e3")}");
+try { GlobalAM.StringToInt("forty"); }
+catch (Il2CppException e) { Console.WriteLine($"bad text: {e.Message}"); }
+
+// Job 5: chances.
+Console.WriteLine($"== chances: int {GlobalAM.ChanceInt()} (0..99), float {GlobalAM.ChanceFloat():0.000} (0..1)");
+
+// Job 6: colliders destroyed on GameObjects that the host made.
+Console.WriteLine("== colliders");
+var gameObjectClass = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+foreach (var colliders in new[] { 3, 1 })
+{
+    var gameObject = new GameObject(IL2CPP.il2cpp_object_new(gameObjectClass));
+    NativeField<int>(gameObject, gameObjectClass, "colliderCount") = colliders;
+    GlobalAM.DestroyColliders(gameObject);
+    Console.WriteLine($"GameObject with {colliders} colliders: {NativeField<int>(gameObject, gameObjectClass, "colliderCount")} left");
+}
+try { GlobalAM.DestroyColliders(null); }
+catch (Il2CppException e) { Console.WriteLine($"null GameObject: {e.Message}"); }
+
+// Job 7: game objects created through their wrappers.
+Console.WriteLine("== new objects");
+Console.WriteLine($"GlobalAM at {new GlobalAM().Pointer:X}");
+
+static IEnumerable<string> Lines(Il2CppStringArray array) => Enumerable.Range(0, array.Length).Select(i => array[i]);
+
+// The host's side of a native object: a field found by name through the IL2CPP API, as the game sets it.
+static unsafe ref T NativeField<T>(Il2CppObjectBase obj, IntPtr klass, string name) where T : unmanaged =>
+    ref *(T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, name)));

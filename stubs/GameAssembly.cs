@@ -82,6 +82,8 @@ internal static unsafe class Il2CppRuntime
     private static readonly NativeClass Exception = new NativeClass("mscorlib.dll", "System", "Exception").Field("_message", IntPtr.Size);
     private const int ArrayHeader = 16, StringHeader = 12;
 
+    static Il2CppRuntime() => Game.Load();
+
     internal static NativeClass Class(IntPtr klass) => Handle.From<NativeClass>(klass);
 
     internal static NativeClass ClassOf(IntPtr obj) =>
@@ -181,6 +183,16 @@ internal static unsafe class Il2CppRuntime
     internal static long il2cpp_array_length(IntPtr array) => *(long*)(array + IntPtr.Size);
 
     internal static IntPtr* il2cpp_array_elements(IntPtr array) => (IntPtr*)(array + ArrayHeader);
+
+    /// <summary>A value boxed in a native object of the value's class.</summary>
+    internal static IntPtr Box<T>(T value) where T : unmanaged
+    {
+        var type = typeof(T);
+        var box = New(Classes.Find(c => c.Namespace == type.Namespace && c.Name == type.Name)
+            ?? new NativeClass(type.Namespace == "System" ? "mscorlib.dll" : "UnityEngine.CoreModule.dll", type.Namespace, type.Name), sizeof(T));
+        *(T*)il2cpp_object_unbox(box) = value;
+        return box;
+    }
 
     /// <summary>An instance field of the object's class, by name, for the game's bodies.</summary>
     internal static ref T Field<T>(IntPtr obj, string name) where T : unmanaged =>
