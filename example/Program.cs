@@ -59,6 +59,29 @@ catch (Il2CppException e) { Console.WriteLine($"null GameObject: {e.Message}"); 
 // Job 7: game objects created through their wrappers.
 Console.WriteLine("== new objects");
 Console.WriteLine($"GlobalAM at {new GlobalAM().Pointer:X}");
+Console.WriteLine($"GlobalLanguage at {new GlobalLanguage().Pointer:X}");
+
+// Job 8: language tables, made through their wrapper, with name and strings set and read back.
+Console.WriteLine("== language tables");
+var menu = new LanguageFilesText { name = "menu", strings = new Il2CppStringArray(new[] { "Play", "Options", "Quit" }) };
+var dialog = new LanguageFilesText { name = "dialog", strings = new Il2CppStringArray(new[] { "Hello", "Bye" }) };
+foreach (var table in new[] { menu, dialog })
+    Console.WriteLine($"{table.name}: [{string.Join(" | ", Lines(table.strings))}]");
+
+// Jobs 9 and 10: the game's table list, and the number of strings in a named table.
+var tables = GlobalLanguage.languageText;
+Console.WriteLine($"languageText after class init: {tables.Count} tables");
+tables.Add(menu);
+tables.Add(dialog);
+foreach (var name in new[] { "menu", "dialog" })
+    Console.WriteLine($"GetCountString(\"{name}\") = {GlobalLanguage.GetCountString(name)}");
+try { GlobalLanguage.GetCountString("credits"); }
+catch (Il2CppException e) { Console.WriteLine($"unknown table: {e.Message}"); }
+var replacement = new Il2CppSystem.Collections.Generic.List<LanguageFilesText>();
+replacement.Add(new LanguageFilesText { name = "menu", strings = new Il2CppStringArray(new[] { "Start" }) });
+GlobalLanguage.languageText = replacement;
+Console.WriteLine($"languageText replaced: {GlobalLanguage.languageText.Count} table, "
+    + $"first \"{GlobalLanguage.languageText[0].name}\", GetCountString(\"menu\") = {GlobalLanguage.GetCountString("menu")}");
 
 static IEnumerable<string> Lines(Il2CppStringArray array) => Enumerable.Range(0, array.Length).Select(i => array[i]);
 

@@ -36,6 +36,49 @@ internal static unsafe class Game
             .Method(100663329, "ChanceInt", 0, (_, _) => Box(Random.Shared.Next(100)))
             .Method(100663330, "ChanceFloat", 0, (_, _) => Box(Random.Shared.NextSingle()))
             .Method(100663337, ".ctor", 0, (_, _) => 0);
+
+        // List`1 keeps its items in a native array that grows as they are added.
+        var list = new NativeClass("mscorlib.dll", "System.Collections.Generic", "List`1").Field("_items", IntPtr.Size).Field("_size", sizeof(int))
+            .Method(0, ".ctor", 0, (_, _) => 0)
+            .Method(0, "get_Count", 0, (self, _) => Box(Field<int>(self, "_size")))
+            .Method(0, "Add", 1, (self, a) =>
+            {
+                ref var items = ref Field<IntPtr>(self, "_items");
+                ref var size = ref Field<int>(self, "_size");
+                if (items == IntPtr.Zero || size == il2cpp_array_length(items))
+                {
+                    var grown = il2cpp_array_new(Math.Max(4, 2 * size));
+                    for (var i = 0; i < size; i++) il2cpp_array_elements(grown)[i] = il2cpp_array_elements(items)[i];
+                    items = grown;
+                }
+                il2cpp_array_elements(items)[size++] = a[0];
+                return 0;
+            })
+            .Method(0, "get_Item", 1, (self, a) => (uint)*(int*)a[0] < (uint)Field<int>(self, "_size")
+                ? il2cpp_array_elements(Field<IntPtr>(self, "_items"))[*(int*)a[0]]
+                : throw new ArgumentOutOfRangeException("index"));
+
+        new NativeClass(Firstpass, "", "LanguageFilesText").Field("name", IntPtr.Size).Field("strings", IntPtr.Size)
+            .Method(100663354, ".ctor", 0, (_, _) => 0);
+
+        // GlobalLanguage's class init puts a new empty list in languageText.
+        var language = new NativeClass(Firstpass, "", "GlobalLanguage").StaticField("languageText");
+        var languageText = language.Fields["languageText"];
+        language.Init = () => languageText.StaticValue = New(list);
+        language
+            .Method(100663353, ".ctor", 0, (_, _) => 0)
+            .Method(100663352, "GetCountString", 1, (_, a) =>
+            {
+                var tables = languageText.StaticValue;
+                for (var i = 0; i < Field<int>(tables, "_size"); i++)
+                {
+                    var table = il2cpp_array_elements(Field<IntPtr>(tables, "_items"))[i];
+                    if (ReadString(Field<IntPtr>(table, "name")) != ReadString(a[0])) continue;
+                    var strings = Field<IntPtr>(table, "strings");
+                    return Box((int)(strings == IntPtr.Zero ? throw new NullReferenceException() : il2cpp_array_length(strings)));
+                }
+                throw new KeyNotFoundException($"No language table is named '{ReadString(a[0])}'.");
+            });
     }
 
     private static IntPtr StringArray(string[] strings)

@@ -64,6 +64,12 @@ internal sealed class NativeClass : Handle
         return this;
     }
 
+    internal NativeClass StaticField(string name)
+    {
+        Fields[name] = new NativeField(name, 0);
+        return this;
+    }
+
     internal NativeClass Method(int token, string name, int argsCount, NativeBody body)
     {
         var method = new NativeMethod(name, argsCount, body);

@@ -49,6 +49,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
+        public Il2CppStringArray(string[] strings) : base(IL2CPP.il2cpp_array_new(strings.Length))
+        {
+            for (var i = 0; i < strings.Length; i++)
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(IL2CPP.il2cpp_array_elements(Pointer) + i), IL2CPP.ManagedStringToIl2Cpp(strings[i]));
+        }
+
         public int Length => (int)IL2CPP.il2cpp_array_length(Pointer);
 
         public string this[int index] => (uint)index < (uint)Length
@@ -109,6 +115,9 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
             Il2CppRuntime.il2cpp_class_get_method_from_token(clazz, token);
 
+        public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, int argsCount) =>
+            Il2CppRuntime.il2cpp_class_get_method_from_name(klass, name, argsCount);
+
         public static IntPtr ManagedStringToIl2Cpp(string str) =>
             str == null ? IntPtr.Zero : Il2CppRuntime.il2cpp_string_new(str);
 
@@ -143,6 +152,8 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) =>
             Il2CppRuntime.il2cpp_gc_wbarrier_set_field(obj, targetAddress, value);
+
+        public static IntPtr il2cpp_array_new(long length) => Il2CppRuntime.il2cpp_array_new(length);
 
         public static long il2cpp_array_length(IntPtr array) => Il2CppRuntime.il2cpp_array_length(array);
 
