@@ -83,6 +83,27 @@ GlobalLanguage.languageText = replacement;
 Console.WriteLine($"languageText replaced: {GlobalLanguage.languageText.Count} table, "
     + $"first \"{GlobalLanguage.languageText[0].name}\", GetCountString(\"menu\") = {GlobalLanguage.GetCountString("menu")}");
 
+// Jobs 11 and 12: arms made through their wrapper; the host sets each arm's targets as the game would.
+Console.WriteLine("== arms");
+var armClass = Il2CppClassPointerStore<IKSolverVR.Arm>.NativeClassPtr;
+foreach (var (target, rotation, armLengthMlp) in new[]
+    { (new Vector3(3, 2, 0), new Quaternion(0, 0, 0, 1), 1f), (new Vector3(0, 4, 0), new Quaternion(0, 0.6f, 0, 0.8f), 1.5f) })
+{
+    var arm = new IKSolverVR.Arm();
+    var bones = new[] { arm.shoulder, arm.upperArm, arm.forearm, arm.hand };
+    var sameWrappers = bones.SequenceEqual(new[] { arm.shoulder, arm.upperArm, arm.forearm, arm.hand }, ReferenceEqualityComparer.Instance);
+    Console.WriteLine($"arm at {arm.Pointer:X}: bones {string.Join(", ", bones.Select(b => b.Pointer.ToString("X")))}; same wrappers when read again: {sameWrappers}");
+    NativeField<Vector3>(arm, armClass, "IKPosition") = target;
+    NativeField<Quaternion>(arm, armClass, "IKRotation") = rotation;
+    NativeField<float>(arm, armClass, "armLengthMlp") = armLengthMlp;
+    arm.PreSolve();
+    var (p, r) = (arm.position, arm.rotation);
+    Console.WriteLine($"  PreSolve: position ({p.x}, {p.y}, {p.z}), rotation ({r.x}, {r.y}, {r.z}, {r.w})");
+    arm.Stretching();
+    p = arm.position;
+    Console.WriteLine($"  Stretching with armLengthMlp {armLengthMlp}: position ({p.x}, {p.y}, {p.z})");
+}
+
 static IEnumerable<string> Lines(Il2CppStringArray array) => Enumerable.Range(0, array.Length).Select(i => array[i]);
 
 // The host's side of a native object: a field found by name through the IL2CPP API, as the game sets it.

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using UnityEngine;
 using static GameAssembly.Il2CppRuntime;
 
 namespace GameAssembly;
@@ -79,6 +80,51 @@ internal static unsafe class Game
                 }
                 throw new KeyNotFoundException($"No language table is named '{ReadString(a[0])}'.");
             });
+
+        // FinalIK. An Arm's .ctor makes its four bones, shoulder to hand, at (0,0,0) to (3,0,0).
+        const string FinalIK = "RootMotion.FinalIK";
+        var solverVR = new NativeClass(Firstpass, FinalIK, "IKSolverVR", new NativeClass(Firstpass, FinalIK, "IKSolver"));
+        var virtualBone = new NativeClass(Firstpass, FinalIK, "VirtualBone", null, solverVR).Field("solverPosition", sizeof(Vector3));
+        var bodyPart = new NativeClass(Firstpass, FinalIK, "BodyPart", null, solverVR).Field("bones", IntPtr.Size);
+        new NativeClass(Firstpass, FinalIK, "Arm", bodyPart, solverVR)
+            .Field("armLengthMlp", sizeof(float)).Field("IKPosition", sizeof(Vector3)).Field("IKRotation", sizeof(Quaternion))
+            .Field("<position>k__BackingField", sizeof(Vector3)).Field("<rotation>k__BackingField", sizeof(Quaternion))
+            .Method(100664428, ".ctor", 0, (self, _) =>
+            {
+                var bones = Field<IntPtr>(self, "bones") = il2cpp_array_new(4);
+                for (var i = 0; i < 4; i++)
+                    Field<Vector3>(il2cpp_array_elements(bones)[i] = New(virtualBone), "solverPosition") = new Vector3(i, 0, 0);
+                Field<float>(self, "armLengthMlp") = 1;
+                return 0;
+            })
+            .Method(100664414, "get_shoulder", 0, (self, _) => Bone(self, 0))
+            .Method(100664415, "get_upperArm", 0, (self, _) => Bone(self, 1))
+            .Method(100664416, "get_forearm", 0, (self, _) => Bone(self, 2))
+            .Method(100664417, "get_hand", 0, (self, _) => Bone(self, 3))
+            .Method(100664419, "PreSolve", 0, (self, _) =>
+            {
+                Field<Vector3>(self, "<position>k__BackingField") = Field<Vector3>(self, "IKPosition");
+                Field<Quaternion>(self, "<rotation>k__BackingField") = Field<Quaternion>(self, "IKRotation");
+                return 0;
+            })
+            .Method(100664421, "Stretching", 0, (self, _) =>
+            {
+                var upperArm = Field<Vector3>(Bone(self, 1), "solverPosition");
+                ref var position = ref Field<Vector3>(self, "<position>k__BackingField");
+                var mlp = Field<float>(self, "armLengthMlp");
+                position = new Vector3(upperArm.x + (position.x - upperArm.x) * mlp, upperArm.y + (position.y - upperArm.y) * mlp,
+                    upperArm.z + (position.z - upperArm.z) * mlp);
+                return 0;
+            })
+            .Method(100664410, "get_position", 0, (self, _) => Box(Field<Vector3>(self, "<position>k__BackingField")))
+            .Method(100664412, "get_rotation", 0, (self, _) => Box(Field<Quaternion>(self, "<rotation>k__BackingField")));
+    }
+
+    /// <summary>A bone of a limb, or zero while the limb's .ctor has not made them.</summary>
+    private static IntPtr Bone(IntPtr limb, int index)
+    {
+        var bones = Field<IntPtr>(limb, "bones");
+        return bones == IntPtr.Zero ? 0 : il2cpp_array_elements(bones)[index];
     }
 
     private static IntPtr StringArray(string[] strings)
