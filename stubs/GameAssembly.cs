@@ -23,9 +23,8 @@ internal abstract class Handle
     internal static T From<T>(IntPtr pointer) where T : Handle => (T)GCHandle.FromIntPtr(pointer).Target;
 }
 
-internal sealed class NativeField(string name, int offset) : Handle
+internal sealed class NativeField(int offset) : Handle
 {
-    internal readonly string Name = name;
     internal readonly int Offset = offset;
     internal IntPtr StaticValue; // static fields hold references only
 }
@@ -59,14 +58,14 @@ internal sealed class NativeClass : Handle
     /// <summary>Adds an instance field of that many bytes after the ones before it.</summary>
     internal NativeClass Field(string name, int size)
     {
-        Fields[name] = new NativeField(name, Size);
+        Fields[name] = new NativeField(Size);
         Size += (size + 7) & ~7;
         return this;
     }
 
     internal NativeClass StaticField(string name)
     {
-        Fields[name] = new NativeField(name, 0);
+        Fields[name] = new NativeField(0);
         return this;
     }
 

@@ -121,9 +121,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr ManagedStringToIl2Cpp(string str) =>
             str == null ? IntPtr.Zero : Il2CppRuntime.il2cpp_string_new(str);
 
-        public static string Il2CppStringToManaged(IntPtr il2CppString) => il2CppString == IntPtr.Zero
-            ? null
-            : new string(Il2CppRuntime.il2cpp_string_chars(il2CppString), 0, Il2CppRuntime.il2cpp_string_length(il2CppString));
+        public static string Il2CppStringToManaged(IntPtr il2CppString) => Il2CppRuntime.ReadString(il2CppString);
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
